@@ -11,7 +11,7 @@ namespace WpfApplication17
     public partial class MainWindow : Window
     {
         // Determines whether the treeview item is topmost or not.
-        bool istopMost = false;
+        bool isTopMost = false;
 
 
         public MainWindow()
@@ -33,7 +33,7 @@ namespace WpfApplication17
         private void Treeview_MouseDoubleClick(object sender, MouseButtonEventArgs e)
         {
             // Checking for the selected item is topmost and show a message a box testing it.
-            if (istopMost)
+            if (isTopMost)
             {
                 MessageBox.Show("Double");
             }
@@ -51,12 +51,12 @@ namespace WpfApplication17
             {
                 if (treeview.SelectedItem == item)
                 {   // Setting the flag to true- if the selected node is a parent node.
-                    istopMost = true;
+                    isTopMost = true;
                     break;
                 }
                 else
                     // When the selected node is not a parent node.
-                    istopMost = false;
+                    isTopMost = false;
             }
         }
     }
